@@ -16,19 +16,14 @@ namespace evreVik.Models.Tests
 
 		public static IEnumerable<object[]> ForeignKeys()
 		{
-			return model.GetTables()
-				.SelectMany(table => table.RowType.Associations)
-				.Where(association => association.IsForeignKey)
-				.Select(association => new object[] { association.ThisMember.DeclaringType.Name + "." + association.ThisMember.Name });
+			return Associations().Select(association => new object[] { Name(association) });
 		}
 
 		[Theory]
 		[MemberData(nameof(ForeignKeys))]
 		public void ReferenceAndSetStayInStep(string name)
 		{
-			MetaAssociation association = model.GetTables()
-				.SelectMany(table => table.RowType.Associations)
-				.Single(a => a.ThisMember.DeclaringType.Name + "." + a.ThisMember.Name == name);
+			MetaAssociation association = Associations().Single(a => Name(a) == name);
 			PropertyInfo reference = (PropertyInfo)association.ThisMember.Member;
 			PropertyInfo set = (PropertyInfo)association.OtherMember.Member;
 
@@ -40,10 +35,7 @@ namespace evreVik.Models.Tests
 
 			object child = Activator.CreateInstance(association.ThisMember.DeclaringType.Type);
 			reference.SetValue(child, parent);
-			for (int i = 0; i < association.ThisKey.Count; i++)
-			{
-				Assert.Equal(Read(parent, association.OtherKey[i]), Read(child, association.ThisKey[i]));
-			}
+			AssertKeyCopied(association, parent, child);
 			Assert.True(Children(parent, set).Contains(child));
 
 			reference.SetValue(child, null);
@@ -55,10 +47,7 @@ namespace evreVik.Models.Tests
 
 			Children(parent, set).Add(child);
 			Assert.Same(parent, reference.GetValue(child));
-			for (int i = 0; i < association.ThisKey.Count; i++)
-			{
-				Assert.Equal(Read(parent, association.OtherKey[i]), Read(child, association.ThisKey[i]));
-			}
+			AssertKeyCopied(association, parent, child);
 
 			Children(parent, set).Remove(child);
 			Assert.Null(reference.GetValue(child));
@@ -68,6 +57,26 @@ namespace evreVik.Models.Tests
 			{
 				TargetInvocationException thrown = Assert.Throws<TargetInvocationException>(() => Write(child, key, OtherValue(key)));
 				Assert.IsType<ForeignKeyReferenceAlreadyHasValueException>(thrown.InnerException);
+			}
+		}
+
+		private static IEnumerable<MetaAssociation> Associations()
+		{
+			return model.GetTables()
+				.SelectMany(table => table.RowType.Associations)
+				.Where(association => association.IsForeignKey);
+		}
+
+		private static string Name(MetaAssociation association)
+		{
+			return association.ThisMember.DeclaringType.Name + "." + association.ThisMember.Name;
+		}
+
+		private static void AssertKeyCopied(MetaAssociation association, object parent, object child)
+		{
+			for (int i = 0; i < association.ThisKey.Count; i++)
+			{
+				Assert.Equal(Read(parent, association.OtherKey[i]), Read(child, association.ThisKey[i]));
 			}
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq;
 using System.Reflection;
@@ -25,7 +24,8 @@ namespace evreVik.Models.Tests
 			foreach (MetaTable table in tables)
 			{
 				object row = Activator.CreateInstance(table.RowType.Type);
-				foreach (MetaDataMember column in Columns(table).Where(c => !ForeignKeyColumns(table).Contains(c)))
+				List<MetaDataMember> foreignKeyColumns = ForeignKeys(table).SelectMany(association => association.ThisKey).ToList();
+				foreach (MetaDataMember column in Columns(table).Where(c => !foreignKeyColumns.Contains(c)))
 				{
 					((PropertyInfo)column.Member).SetValue(row, Sample(column, table, ++sample));
 				}
@@ -141,11 +141,6 @@ namespace evreVik.Models.Tests
 		private static IEnumerable<MetaAssociation> ForeignKeys(MetaTable table)
 		{
 			return table.RowType.Associations.Where(association => association.IsForeignKey);
-		}
-
-		private static IEnumerable<MetaDataMember> ForeignKeyColumns(MetaTable table)
-		{
-			return ForeignKeys(table).SelectMany(association => association.ThisKey);
 		}
 
 		private static object Sample(MetaDataMember column, MetaTable table, int sample)
