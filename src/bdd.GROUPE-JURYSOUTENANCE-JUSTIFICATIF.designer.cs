@@ -24,7 +24,7 @@ namespace evreVik.Models
 		
 		private EntitySet<PASSE> _PASSE;
 		
-    #region Définitions de méthodes de l'extensibilité
+    #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
     partial void OnCreated();
@@ -192,7 +192,7 @@ namespace evreVik.Models
 		
 		private EntityRef<SOUTENANCE> _SOUTENANCE;
 		
-    #region Définitions de méthodes de l'extensibilité
+    #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
     partial void OnCreated();
@@ -364,7 +364,7 @@ namespace evreVik.Models
 		
 		private EntityRef<ABSCENCE> _ABSCENCE;
 		
-    #region Définitions de méthodes de l'extensibilité
+    #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
     partial void OnCreated();

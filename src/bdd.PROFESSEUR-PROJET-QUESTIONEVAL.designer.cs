@@ -44,7 +44,7 @@ namespace evreVik.Models
 		
 		private EntitySet<MODULE> _MODULE;
 
-    #region Méthodes d'extensibilité
+    #region Extensibility Method Definitions
     partial void OnCreated();
     partial void OnLOGINPERSChanging(string value);
     partial void OnLOGINPERSChanged();
@@ -412,7 +412,7 @@ namespace evreVik.Models
 		
 		private EntityRef<MODULE> _MODULE;
 
-    #region Méthodes d'extensibilité
+    #region Extensibility Method Definitions
     partial void OnCreated();
     partial void OnDATE_DBT_PROJChanging(System.Nullable<System.DateTime> value);
     partial void OnDATE_DBT_PROJChanged();
@@ -613,7 +613,7 @@ namespace evreVik.Models
 		
 		private EntityRef<EVALUATION> _EVALUATION;
 
-    #region Méthodes d'extensibilité
+    #region Extensibility Method Definitions
     partial void OnCreated();
     partial void OnIDQUESTEVALChanging(int value);
     partial void OnIDQUESTEVALChanged();

@@ -28,7 +28,7 @@ namespace evreVik.Models
 		
 		private EntitySet<COURS> _COURS;
 		
-		#region Définitions des méthodes d'extensibilité
+		#region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
     partial void OnCreated();
@@ -221,7 +221,7 @@ namespace evreVik.Models
 		
 		private string _CPPERS;
 
-    #region Définitions des méthodes d'extensibilité
+    #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
     partial void OnCreated();
@@ -492,7 +492,7 @@ namespace evreVik.Models
 		
 		private EntityRef<ELEVE> _ELEVE;
 
-    #region Définitions des méthodes d'extensibilité
+    #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
     partial void OnCreated();
@@ -716,7 +716,7 @@ namespace evreVik.Models
 		
 		private EntityRef<SONDAGE> _SONDAGE;
 		
-		#region Définitions des méthodes d'extensibilité
+		#region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
     partial void OnCreated();
